@@ -1,0 +1,24 @@
+using Sunny.UI;
+
+namespace Obsalin
+{
+    /// <summary>
+    /// The language strings of the forms, one shared instance through BaseConfig&lt;CT&gt;.Current.
+    /// </summary>
+    public class CT : BaseConfig<CT>
+    {
+        public string Options { get; set; } = "Options";
+        public string Filters { get; set; } = "Filters";
+        public string Login { get; set; } = "Login";
+        public string Username { get; set; } = "Username";
+        public string Password { get; set; } = "Password";
+        public string IsSaveOnlyHasPhone { get; set; } = "Save only leads that have a phone";
+        public string Interval { get; set; } = "Interval";
+        public string GetDetail { get; set; } = "Get detail";
+        public string NextPage { get; set; } = "Next page";
+        public string Seconds { get; set; } = "seconds";
+        public string FilterBlockedUrls { get; set; } = "Blocked URLs";
+        public string ResetDefault { get; set; } = "Reset to default";
+        public string PhoneInitial { get; set; } = "Phone prefixes";
+    }
+}
