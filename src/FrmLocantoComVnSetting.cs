@@ -119,7 +119,7 @@ namespace Obsalin
             LblOptions.Text = lg.Options;
             IsSaveOnlyHasPhone.Text = lg.IsSaveOnlyHasPhone;
             LblInterval.Text = lg.Interval;
-            LblIntervalList.Text = lg.GetDetail;
+            LblIntervalList.Text = lg.GetList;
             LblIntervalNextPage.Text = lg.NextPage;
             LblIntervalDetail.Text = lg.GetDetail;
             LblSecond1.Text = lg.Seconds;
