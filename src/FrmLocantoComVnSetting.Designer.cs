@@ -92,7 +92,7 @@ namespace Obsalin
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(520, 470);
             Controls.Add(Tab1);
-            Load += FrmInstagramSetting_Load;
+            Load += FrmLocantoComVnSetting_Load;
             PhoneFormat.SelectedIndexChanged += PhoneFormat_SelectedIndexChanged;
             FilterPhoneInitial.TextChanged += FilterPhoneInitial_TextChanged;
             IsSaveOnlyHasPhone.CheckedChanged += IsSaveOnlyHasPhone_CheckedChanged;
