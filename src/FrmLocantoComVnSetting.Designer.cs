@@ -26,17 +26,17 @@ namespace Obsalin
             LblInterval = new UILabel();
             LblIntervalList = new UILabel();
             IntervalListMin = new UITextBox();
-            uiLabel11 = new UILabel();
+            LblDash1 = new UILabel();
             IntervalListMax = new UITextBox();
             LblSecond1 = new UILabel();
             LblIntervalNextPage = new UILabel();
             IntervalNextPageMin = new UITextBox();
-            uiLabel7 = new UILabel();
+            LblDash2 = new UILabel();
             IntervalNextPageMax = new UITextBox();
             LblSecond2 = new UILabel();
             LblIntervalDetail = new UILabel();
             IntervalDetailMin = new UITextBox();
-            uiLabel1 = new UILabel();
+            LblDash3 = new UILabel();
             IntervalDetailMax = new UITextBox();
             LblSecond3 = new UILabel();
             BtnReset = new UISymbolButton();
@@ -74,11 +74,11 @@ namespace Obsalin
             FilterPhoneInitialInfo.AutoSize = true;
             Place(TabOptions, LblInterval, nameof(LblInterval), 15, 258, 400);
             PlaceInterval(288, LblIntervalList, nameof(LblIntervalList), IntervalListMin, nameof(IntervalListMin),
-                uiLabel11, nameof(uiLabel11), IntervalListMax, nameof(IntervalListMax), LblSecond1, nameof(LblSecond1));
+                LblDash1, nameof(LblDash1), IntervalListMax, nameof(IntervalListMax), LblSecond1, nameof(LblSecond1));
             PlaceInterval(318, LblIntervalNextPage, nameof(LblIntervalNextPage), IntervalNextPageMin, nameof(IntervalNextPageMin),
-                uiLabel7, nameof(uiLabel7), IntervalNextPageMax, nameof(IntervalNextPageMax), LblSecond2, nameof(LblSecond2));
+                LblDash2, nameof(LblDash2), IntervalNextPageMax, nameof(IntervalNextPageMax), LblSecond2, nameof(LblSecond2));
             PlaceInterval(348, LblIntervalDetail, nameof(LblIntervalDetail), IntervalDetailMin, nameof(IntervalDetailMin),
-                uiLabel1, nameof(uiLabel1), IntervalDetailMax, nameof(IntervalDetailMax), LblSecond3, nameof(LblSecond3));
+                LblDash3, nameof(LblDash3), IntervalDetailMax, nameof(IntervalDetailMax), LblSecond3, nameof(LblSecond3));
             Place(TabOptions, BtnReset, nameof(BtnReset), 30, 390, 160);
             BtnReset.Height = 30;
 
