@@ -76,8 +76,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings ss = new AppSettings();
-            SetCfg(ss);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -131,8 +130,7 @@ namespace Obsalin
         }
         public void SetFilterPhoneInitial()
         {
-            string str = "";
-            str = "꣌ꇟ꣜꣌꣌ꆥ꟭ꆦꆌꄭ".SERT(1857677071);
+            string str = "꣌ꇟ꣜꣌꣌ꆥ꟭ꆦꆌꄭ".SERT(1857677071);
             try
             {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("ꅟ".SERT(1891934584), "");
